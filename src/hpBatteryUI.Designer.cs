@@ -8,7 +8,6 @@ namespace quameZa
 
 	using hpBattery;
 
-	using SmoothProgressBar;
 
     public partial class hpBatteryUI: Form
     {

@@ -624,6 +624,7 @@ namespace quameZa
 			this.toolTip1.SetToolTip(this.progBarBat1Strength, resources.GetString("progBarBat1Strength.ToolTip"));
 			this.progBarBat1Strength.Value = 90;
 			this.progBarBat1Strength.Visible = ((bool)(resources.GetObject("progBarBat1Strength.Visible")));
+			this.progBarBat1Strength.Click += new System.EventHandler(this.progBarBat1Strength_Click);
 			// 
 			// lbl1High
 			// 
@@ -974,6 +975,7 @@ namespace quameZa
 			this.toolTip1.SetToolTip(this.progBarBat2Strength, resources.GetString("progBarBat2Strength.ToolTip"));
 			this.progBarBat2Strength.Value = 90;
 			this.progBarBat2Strength.Visible = ((bool)(resources.GetObject("progBarBat2Strength.Visible")));
+			this.progBarBat2Strength.Click += new System.EventHandler(this.progBarBat2Strength_Click);
 			// 
 			// label1
 			// 

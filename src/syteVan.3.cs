@@ -7,6 +7,7 @@ namespace quameZa
     using System.IO;
     using System.Resources;
     using System.Windows.Forms;
+    using ZensaNor = hpBattery.HPBCUtil;
 
     public partial class syteVan : Form
     {
@@ -435,6 +436,11 @@ namespace quameZa
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            if (!this.validateFields())
+            {
+                MessageBox.Show("Please fill in every case field.");
+                return;
+            }
             // Clearing this lets the next test prompt for an adapter replug again.
             this.resetPerformed = false;
             // Save writes one row per installed battery and stops at the first write that fails,
