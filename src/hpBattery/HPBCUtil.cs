@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 
 namespace hpBattery
 {
@@ -58,11 +59,33 @@ namespace hpBattery
         public static void KillAnyOtherInstance()
         {
             Process current = Process.GetCurrentProcess();
-            foreach (Process other in Process.GetProcessesByName(current.ProcessName))
+            foreach (Process other in Process.GetProcesses())
             {
-                if (other.Id != current.Id)
-                    other.Kill();
+                try
+                {
+                    if (other.Id != current.Id && (other.ProcessName == current.ProcessName
+                        || runsProgram(other.Id, current.ProcessName + ".exe")))
+                        other.Kill();
+                }
+                catch (Exception)
+                {
+                    // A process that ended meanwhile, or that this user may not end, is left alone.
+                }
             }
+        }
+
+        /// <summary>
+        /// Under Mono another instance's process is named after its host (mono-sgen); its program
+        /// is the first .exe on its command line, which Linux shows in /proc.
+        /// </summary>
+        private static bool runsProgram(int processId, string program)
+        {
+            string commandLine = "/proc/" + processId + "/cmdline";
+            if (!File.Exists(commandLine))
+                return false;
+            string first = File.ReadAllText(commandLine).Split('\0')
+                .FirstOrDefault(argument => argument.EndsWith(".exe", StringComparison.OrdinalIgnoreCase));
+            return first != null && Path.GetFileName(first) == program;
         }
 
         public static int GetSystgemPowerStatus()
