@@ -76,15 +76,16 @@ namespace hpBattery
 
         /// <summary>
         /// Under Mono another instance's process is named after its host (mono-sgen); its program
-        /// is the first .exe on its command line, which Linux shows in /proc.
+        /// is the host's first argument that is not an option, on the command line that Linux shows
+        /// in /proc. A shell or timeout that starts the host has other first arguments.
         /// </summary>
         private static bool runsProgram(int processId, string program)
         {
             string commandLine = "/proc/" + processId + "/cmdline";
             if (!File.Exists(commandLine))
                 return false;
-            string first = File.ReadAllText(commandLine).Split('\0')
-                .FirstOrDefault(argument => argument.EndsWith(".exe", StringComparison.OrdinalIgnoreCase));
+            string first = File.ReadAllText(commandLine).Split('\0').Skip(1)
+                .FirstOrDefault(argument => !argument.StartsWith("-"));
             return first != null && Path.GetFileName(first) == program;
         }
 
