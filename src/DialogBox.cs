@@ -1,6 +1,5 @@
 namespace quameZa
 {
-    using System.Drawing;
     using System.Windows.Forms;
 
     /// <summary>

@@ -35,16 +35,15 @@ namespace quameZa.Tests
         [TearDown]
         public void CloseWindow()
         {
-            if (window != null && Notebook.Get<Thread[]>(window, "sysResetThread") != null)
+            if (window != null)
             {
-                foreach (Thread thread in Notebook.Get<Thread[]>(window, "sysResetThread"))
+                foreach (Thread thread in Notebook.Get<Thread[]>(window, "sysResetThread") ?? new Thread[0])
                 {
                     if (thread != null && thread.IsAlive)
                         thread.Abort();
                 }
-            }
-            if (window != null)
                 window.Dispose();
+            }
             window = null;
             DeleteLog();
         }

@@ -166,8 +166,7 @@ namespace quameZa.Tests
             Assert.IsFalse(GoodForSpare());
             window.Dispose();
 
-            readings = Notebook.OneBattery();
-            readings.Clear();
+            readings = new Dictionary<string, string>();
             readings["BatteriesSupported"] = "1";
             readings["ACLine"] = "1";
             Open(readings);
