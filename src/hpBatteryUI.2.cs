@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Management;
+using System.Security;
 using System.Xml;
 using System.IO;
 using System.Threading;
@@ -130,7 +131,7 @@ namespace quameZa
                         batteryTag += "<TerminalVoltage>" + bInfo.TerminalVoltage.ToString() + "</TerminalVoltage>";
                         batteryTag += "<Current>" + bInfo.Current.ToString() + "</Current>";
                         batteryTag += "<DesignVoltage>" + bInfo.DesignVoltage.ToString() + "</DesignVoltage>";
-                        batteryTag += "<BatteryManufactureName>" + bInfo.ManufactureName + "</BatteryManufactureName>";
+                        batteryTag += "<BatteryManufactureName>" + SecurityElement.Escape(bInfo.ManufactureName) + "</BatteryManufactureName>";
                         batteryTag += "<Status>" + bInfo.Status.ToString() + "</Status>";
                         batteryTag += "<CellVoltage1>" + bInfo.CellVoltage1.ToString() + "</CellVoltage1>";
                         batteryTag += "<CellVoltage2>" + bInfo.CellVoltage2.ToString() + "</CellVoltage2>";
@@ -153,7 +154,7 @@ namespace quameZa
                         // computedID". With a null satID it is dropped.
                         if (bInfo.satID != null)
                         {
-                            hexpSatID = bInfo.satID.ToString() + " " + hexpSatID;
+                            hexpSatID = SecurityElement.Escape(bInfo.satID.ToString()) + " " + hexpSatID;
                             batteryTag += "<satID>" + hexpSatID + "</satID>";
                         }
                         if (bInfo.warrantyStartDate != null)
@@ -168,8 +169,8 @@ namespace quameZa
                         batteryTag += "</Battery>";
                     }
                 }
-                // InnerXml parses the string, so a value containing < or & makes this throw and no
-                // record is appended for this run.
+                // InnerXml parses the string; the battery's own texts are escaped above, so a < or &
+                // in them stays text.
                 hpTestResult.InnerXml = batteryTag;
                 hpBatXMLDocument.DocumentElement.AppendChild(hpTestResult);
                 hpBatXMLDocument.Save(hpBatLogPath);
@@ -391,8 +392,8 @@ namespace quameZa
 
             // Polls once a second until AC has been seen off at least once and is then back on.
             // The loop exits only when off is 1 and the power status is nonzero. If the adapter is
-            // never unplugged this thread never ends by itself, and initializeBatteryHealth aborts
-            // it when the result changes.
+            // never unplugged this thread never ends by itself: initializeBatteryHealth aborts it
+            // when the result changes, and as a background thread it ends with the program.
             while (HPBCUtil.GetSystgemPowerStatus() == 0 || off == 0)
             {
                 Thread.Sleep(1000);
@@ -547,6 +548,7 @@ namespace quameZa
                                     if (systemResetBit[batIndex] == 0)
                                     {
                                         sysResetThread[batIndex] = new Thread(checkPowerReset);
+                                        sysResetThread[batIndex].IsBackground = true;
                                         sysResetThread[batIndex].Start();
                                     }
                                     //result is Invalid

@@ -140,7 +140,7 @@ namespace quameZa
 
         public int determineWarrantyDays(BatteryInfo batInfo)
         {
-            string delimiter = "/";
+            string delimiter = " /";
             char[] delimiterChar = delimiter.ToCharArray();
             DateTime manufactureDate = new DateTime();
             DateTime warrantyExpDate = DateTime.Parse(batInfo.warrantyStartDate);
@@ -151,9 +151,9 @@ namespace quameZa
 
                 if (batInfo.mfgDate.Length > 0)
                 {
-                    // mfgDate is split on "/" only, and the parts are read as year, month and day
-                    // in that order. Fewer than three parts, or an impossible date, throws and
-                    // returns -1 without setting warrantyDays.
+                    // mfgDate is split on space and "/", as in inWarranty, and the first parts are
+                    // read as year, month and day in that order. Fewer than three parts, or an
+                    // impossible date, throws and returns -1 without setting warrantyDays.
                     tmpMfgData = batInfo.mfgDate.Split(delimiterChar);
 
                     if (HPBCUtil.IsNumeric(tmpMfgData[0])
@@ -300,7 +300,8 @@ namespace quameZa
                         }
                         else
                         {
-                            days = mfgDateTime.Subtract(HPBCUtil.systemBornDate);
+                            // Made before the purchase: its own date counts only within 90 days of it.
+                            days = HPBCUtil.systemBornDate.Subtract(mfgDateTime);
                             if (days.Days < 90)
                             {
                                 batInfo.warrantyStartDate = mfgDateTime.ToString();

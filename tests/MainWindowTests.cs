@@ -180,6 +180,21 @@ namespace quameZa.Tests
             Open(readings);
             Assert.AreEqual("Replace", Text("lblBat1Health"));
             StringAssert.Contains("it is no longer covered", Text("linkLbl1Purchase"));
+            window.Dispose();
+
+            // Made long before the purchase: the warranty runs from the purchase date.
+            readings["Battery0.ManufactureDate"] = DateTime.Today.AddDays(-400).ToString("yyyy/MM/dd");
+            readings["BornOnDate"] = DateTime.Today.AddDays(-60).ToString("yyyy/MM/dd");
+            Open(readings);
+            StringAssert.Contains("WARRANTY ID : ", Text("linkLbl1Purchase"));
+            window.Dispose();
+
+            // A remanufactured unit whose battery is newer than it gets 365 days, also with a time in the date.
+            readings["Remanufactured"] = "1";
+            readings["Battery0.ManufactureDate"] = DateTime.Today.AddDays(-100).ToString("yyyy/MM/dd") + " 00:00:00";
+            readings["BornOnDate"] = DateTime.Today.AddDays(-120).ToString("yyyy/MM/dd");
+            Open(readings);
+            StringAssert.Contains("WARRANTY ID : ", Text("linkLbl1Purchase"));
         }
 
         [Test]
@@ -190,6 +205,7 @@ namespace quameZa.Tests
             Open(readings);
             Assert.AreEqual("Invalid", Text("lblBat1Health"));
             StringAssert.StartsWith("The Battery Health could not be determined.", Text("linkLbl1Purchase"));
+            Assert.IsTrue(Notebook.Get<Thread[]>(window, "sysResetThread")[0].IsBackground, "the wait does not keep the program running");
 
             readings["ACLine"] = "0";
             Notebook.Write(readings);
