@@ -78,6 +78,7 @@ namespace quameZa
             string fullPath = path + fileName;
             bool userFailusre = false;
             BatteryInfo thisBatInfo = batteryInfo[batIndex];
+            StreamWriter writer = null;
 
             try
             {
@@ -102,8 +103,6 @@ namespace quameZa
                     Directory.CreateDirectory(path);
                 }
 
-                StreamWriter writer;
-
                 if (File.Exists(fullPath))
                 {
                     // This replaces every attribute with Archive alone, which clears ReadOnly or
@@ -121,11 +120,11 @@ namespace quameZa
                     writer.WriteLine("Platform,Model,Unit serial #,Flowtag #,Case #,Stand alone(Test Result),Good for Spare,Technician Analysis,Notes,Spares #,ID,Battery Source,BatterySerialNumber,DesignCapacity,FullChargeCapacity,RemainingCapacity,MaxError,CycleCount,Temperature,TerminalVoltage,Current,DesignVoltage,ManufactureName,Status,CellVoltage1,CellVoltage2,CellVoltage3,CellVoltage4,TestResult(Failure Reason),TestRunDate");
                 }
 
-                writer.Write(this.comboBoxPlatform.Text.ToString());
-                writer.Write("," + this.textModel.Text.ToString());
-                writer.Write("," + this.textSystemSerial.Text.ToString());
-                writer.Write("," +  this.textFlowTag.Text.ToString());
-                writer.Write("," + this.textCase.Text.ToString());
+                writer.Write(csvField(this.comboBoxPlatform.Text.ToString()));
+                writer.Write("," + csvField(this.textModel.Text.ToString()));
+                writer.Write("," + csvField(this.textSystemSerial.Text.ToString()));
+                writer.Write("," + csvField(this.textFlowTag.Text.ToString()));
+                writer.Write("," + csvField(this.textCase.Text.ToString()));
 
                 if (!userFailusre)
                 {
@@ -154,15 +153,15 @@ namespace quameZa
                 else
                 {
                     // The override is written exactly as typed, without upper-casing.
-                    writer.Write("," + this.txtTestResult.Text);
+                    writer.Write("," + csvField(this.txtTestResult.Text));
 
                 }
 
                 writer.Write("," + this.goodForSpare().ToString());
-                writer.Write("," + this.comboBoxTechnicianFailure.Text.ToString());
-                writer.Write("," + this.textTechNotes.Text.ToString());
-                writer.Write("," + this.textSpares.Text.ToString());
-                writer.Write("," + this.textID.Text.ToString());
+                writer.Write("," + csvField(this.comboBoxTechnicianFailure.Text.ToString()));
+                writer.Write("," + csvField(this.textTechNotes.Text.ToString()));
+                writer.Write("," + csvField(this.textSpares.Text.ToString()));
+                writer.Write("," + csvField(this.textID.Text.ToString()));
                 if (this.batteryStatus[batIndex] == Constants.BATTERY_NOT_FOUND)
                 {
                     // A missing battery leaves every battery column empty and ends the row here.
@@ -170,8 +169,8 @@ namespace quameZa
                 }
                 else
                 {
-                    writer.Write("," + thisBatInfo.Source.ToString());
-                    writer.Write("," + thisBatInfo.SerialNumber.ToString());
+                    writer.Write("," + csvField(thisBatInfo.Source.ToString()));
+                    writer.Write("," + csvField(thisBatInfo.SerialNumber.ToString()));
                     writer.Write("," + thisBatInfo.DesignCapacity.ToString());
                     writer.Write("," + thisBatInfo.FullChargeCapacity.ToString());
                     writer.Write("," + thisBatInfo.RemainingCapacity.ToString());
@@ -181,7 +180,7 @@ namespace quameZa
                     writer.Write("," + thisBatInfo.TerminalVoltage.ToString());
                     writer.Write("," + thisBatInfo.Current.ToString());
                     writer.Write("," + thisBatInfo.DesignVoltage.ToString());
-                    writer.Write("," + thisBatInfo.ManufactureName);
+                    writer.Write("," + csvField(thisBatInfo.ManufactureName));
                     writer.Write("," + thisBatInfo.Status.ToString());
                     writer.Write("," + thisBatInfo.CellVoltage1.ToString());
                     writer.Write("," + thisBatInfo.CellVoltage2.ToString());
@@ -196,7 +195,7 @@ namespace quameZa
                     else
                     {
                         // The technician's reason is stored in lower case.
-                        writer.Write("," + this.txtFailReason.Text.ToLower());
+                        writer.Write("," + csvField(this.txtFailReason.Text.ToLower()));
                     }
                     
                     // The local time is written in the current culture's format.
@@ -211,13 +210,30 @@ namespace quameZa
             }
             catch (Exception exception)
             {
+                if (writer != null)
+                    writer.Close();
                 if (ZensaNor.DEBUG)
                 {
                     MessageBox.Show("WriteBatteryDataToXMLFile: " + exception.Message.ToString());
                 }
+                else
+                {
+                    MessageBox.Show("The data could not be saved: " + exception.Message);
+                }
                 return false;
             }
 
+        }
+
+        /// <summary>
+        /// A text as one CSV column: in quotes, with its quotes doubled, when it holds a comma, a
+        /// quote or a line break.
+        /// </summary>
+        private static string csvField(string text)
+        {
+            if (text == null || text.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) < 0)
+                return text;
+            return "\"" + text.Replace("\"", "\"\"") + "\"";
         }
 
         private bool goodForSpare()
@@ -487,7 +503,7 @@ namespace quameZa
             this.textSystemSerial.Text = "";
             this.comboBoxTechnicianFailure.Text = "";
             this.textTechNotes.Text = "";
-            this.labelSaveMessage.Text = "";
+            this.labelSaveMessage.Visible = false;
             this.txtFailReason.Text = "";
         }
 

@@ -196,11 +196,12 @@ namespace quameZa.Tests
             Open(Notebook.OneBattery());
             Click("picBoxRun");
             FillCaseFields();
+            Find("textTechNotes").Text = "swapped pack, retested";
             Assert.IsEmpty(Click("btnSave"));
             string[] lines = File.ReadAllLines(CsvFile);
             Assert.AreEqual(2, lines.Length);
             StringAssert.StartsWith("Platform,Model,Unit serial #,Flowtag #,Case #,", lines[0]);
-            StringAssert.StartsWith("Series A 13,Test Notebook 13,ABCDE12345,F-9,C-100,PASS,True,No failure found,,S-3,T7,Primary,BAT0000001,5000,", lines[1]);
+            StringAssert.StartsWith("Series A 13,Test Notebook 13,ABCDE12345,F-9,C-100,PASS,True,No failure found,\"swapped pack, retested\",S-3,T7,Primary,BAT0000001,5000,", lines[1]);
             StringAssert.Contains("," + HPBCUtil.ErrorMessage[0] + ",", lines[1]);
             Assert.IsTrue(Find("picBoxRun").Enabled);
             Assert.IsFalse(Find("btnSave").Enabled);
