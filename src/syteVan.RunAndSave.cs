@@ -7,18 +7,17 @@ namespace quameZa
     using System.IO;
     using System.Resources;
     using System.Windows.Forms;
-    using ZensaNor = hpBattery.HPBCUtil;
 
     public partial class syteVan : Form
     {
         private void InitializeComponent2()
         {
-            this.Text = this.Text + "  (Version : " + ZensaNor.getCurrentVersion() + ")";
-            this.lblVersion.Text = "Version : " + ZensaNor.getCurrentVersion();
+            this.Text = this.Text + "  (Version : " + HPBCUtil.getCurrentVersion() + ")";
+            this.lblVersion.Text = "Version : " + HPBCUtil.getCurrentVersion();
             // Both arrays are sized to the supported slot count, and slot indices run from 0 to
             // batteriesSupported - 1.
-            this.batteryInfo = new BatteryInfo[ZensaNor.batteriesSupported];
-            this.batteryStatus = new int[ZensaNor.batteriesSupported];
+            this.batteryInfo = new BatteryInfo[HPBCUtil.batteriesSupported];
+            this.batteryStatus = new int[HPBCUtil.batteriesSupported];
             this.res = new ResourceManager(typeof(syteVan));
         }
 
@@ -31,7 +30,7 @@ namespace quameZa
             int batteryCount = 0;
             try
             {
-                for (int index = 0; index < ZensaNor.batteriesSupported; index++)
+                for (int index = 0; index < HPBCUtil.batteriesSupported; index++)
                 {
                     this.batteryInfo[index] = new BatteryInfo();
                     this.batteryStatus[index] = this.batteryInfo[index].getBatteryDetail(index);
@@ -45,7 +44,7 @@ namespace quameZa
             }
             catch (Exception exception)
             {
-                if (ZensaNor.DEBUG)
+                if (HPBCUtil.DEBUG)
                 {
                     MessageBox.Show("GetBatteryDetail: " + exception.ToString());
                 }
@@ -190,7 +189,7 @@ namespace quameZa
                     {
                         // TestResult is used directly as an index into ErrorMessage, so every code
                         // the device returns needs an entry there.
-                        writer.Write("," + ZensaNor.ErrorMessage[thisBatInfo.TestResult]);
+                        writer.Write("," + HPBCUtil.ErrorMessage[thisBatInfo.TestResult]);
                     }
                     else
                     {
@@ -212,7 +211,7 @@ namespace quameZa
             {
                 if (writer != null)
                     writer.Close();
-                if (ZensaNor.DEBUG)
+                if (HPBCUtil.DEBUG)
                 {
                     MessageBox.Show("WriteBatteryDataToXMLFile: " + exception.Message.ToString());
                 }
@@ -340,7 +339,7 @@ namespace quameZa
                         this.txtTestResult.Text = "FAIL";
                         this.txtFailReason.Enabled = false;
                         this.comboBoxTestResult.Enabled = false;
-                        this.txtFailReason.Text=ZensaNor.ErrorMessage[this.batteryInfo[batIndex].TestResult];
+                        this.txtFailReason.Text=HPBCUtil.ErrorMessage[this.batteryInfo[batIndex].TestResult];
                         this.picBoxRun.Image = ((System.Drawing.Image)(this.res.GetObject("picBoxFail.Image")));
                         this.picBoxCandidateSpare.Image = ((System.Drawing.Image)(this.res.GetObject("picBoxSpareBad.Image")));
                     }
@@ -361,20 +360,20 @@ namespace quameZa
 
                 // Only 1 (plugged) and 0 (unplugged) change the icon. Any other value leaves the
                 // previous image.
-                if (ZensaNor.GetSystgemPowerStatus() == 1)
+                if (HPBCUtil.GetSystgemPowerStatus() == 1)
                 {
                     this.picBoxBat1Charging.Image = ((System.Drawing.Image)(this.res.GetObject("picBoxPlugged.Image")));
                 }
-                else if (ZensaNor.GetSystgemPowerStatus() == 0)
+                else if (HPBCUtil.GetSystgemPowerStatus() == 0)
                 {
                     this.picBoxBat1Charging.Image = ((System.Drawing.Image)(this.res.GetObject("picBoxNoPlugged.Image")));
                 }
             }
             catch (Exception exception)
             {
-                if (ZensaNor.DEBUG)
+                if (HPBCUtil.DEBUG)
                 {
-                    ZensaNor.writeDebugLog("Exception thrown in Update battery status" + exception.ToString());
+                    HPBCUtil.writeDebugLog("Exception thrown in Update battery status" + exception.ToString());
                 }
             }
 
@@ -401,7 +400,7 @@ namespace quameZa
                     this.txtFailReason.Enabled = false;
                     this.comboBoxTestResult.Enabled = false;
                 }
-                if (ZensaNor.GetSystgemPowerStatus() == 1)
+                if (HPBCUtil.GetSystgemPowerStatus() == 1)
                 {
                     if (this.ActiveBatteryIndex != -1)
                     {
@@ -466,19 +465,19 @@ namespace quameZa
             {
                 return;
             }
-            if (((ZensaNor.batteriesSupported > 1) && (this.batteryStatus[1] == Constants.BATTERY_INSTALLED)) && !this.WriteBatteryDataToCSVFile(1))
+            if (((HPBCUtil.batteriesSupported > 1) && (this.batteryStatus[1] == Constants.BATTERY_INSTALLED)) && !this.WriteBatteryDataToCSVFile(1))
             {
                 return;
             }
 
             // This covers the case of one slot being supported and the battery being absent.
-            if ((ZensaNor.batteriesSupported == 1) && (this.batteryStatus[0] == Constants.BATTERY_NOT_FOUND) && !this.WriteBatteryDataToCSVFile(0))
+            if ((HPBCUtil.batteriesSupported == 1) && (this.batteryStatus[0] == Constants.BATTERY_NOT_FOUND) && !this.WriteBatteryDataToCSVFile(0))
             {
                 return;
             }
             // With two slots, only one "not found" row is logged, and only when both slots are
             // empty.
-            if ((((ZensaNor.batteriesSupported == 2) && (this.batteryStatus[0] == Constants.BATTERY_NOT_FOUND)) && (this.batteryStatus[1] == Constants.BATTERY_NOT_FOUND)) && !this.WriteBatteryDataToCSVFile(0))
+            if ((((HPBCUtil.batteriesSupported == 2) && (this.batteryStatus[0] == Constants.BATTERY_NOT_FOUND)) && (this.batteryStatus[1] == Constants.BATTERY_NOT_FOUND)) && !this.WriteBatteryDataToCSVFile(0))
             {
                 return;
             }
@@ -529,8 +528,8 @@ namespace quameZa
 
         private void btnLoadSystemData_Click(object sender, EventArgs e)
         {
-            this.textModel.Text = ZensaNor.Model;
-            this.textSystemSerial.Text = ZensaNor.SerialNumber;
+            this.textModel.Text = HPBCUtil.Model;
+            this.textSystemSerial.Text = HPBCUtil.SerialNumber;
         }
 
         /// <summary>
