@@ -394,10 +394,10 @@ namespace quameZa
             // The loop exits only when off is 1 and the power status is nonzero. If the adapter is
             // never unplugged this thread never ends by itself: initializeBatteryHealth aborts it
             // when the result changes, and as a background thread it ends with the program.
-            while (HPBCUtil.GetSystgemPowerStatus() == 0 || off == 0)
+            while (HPBCUtil.GetSystemPowerStatus() == 0 || off == 0)
             {
                 Thread.Sleep(1000);
-                if (HPBCUtil.GetSystgemPowerStatus() == 0)
+                if (HPBCUtil.GetSystemPowerStatus() == 0)
                 {
                     off = 1;
                     Thread.Sleep(1000);
@@ -423,7 +423,7 @@ namespace quameZa
         }
         private void updateBatteryStatus(int batIndex)
         {
-            currState[batIndex].powerState = HPBCUtil.GetSystgemPowerStatus();
+            currState[batIndex].powerState = HPBCUtil.GetSystemPowerStatus();
             currState[batIndex].batteryPresent = batteryStatus[batIndex];
             currState[batIndex].batteryChargeState = getBatteryChargeState(batIndex);
             currState[batIndex].batteryHealth = getBatteryHealth(batIndex);
@@ -496,7 +496,7 @@ namespace quameZa
                 }
                 else
                 {
-                    int powerStatus = HPBCUtil.GetSystgemPowerStatus();
+                    int powerStatus = HPBCUtil.GetSystemPowerStatus();
                     if (powerStatus == 1)
                     {
                         // Health is judged only on AC with exactly one battery enabled. With two
@@ -667,7 +667,7 @@ namespace quameZa
         {
 
             string BatStatusImage = null;
-            string BatXPercenatge = null;
+            string BatXPercentage = null;
             string BatCharDischargeStatus = null;
             int BatXRoundPercentage = 0;
             Color fColor = Color.LimeGreen;
@@ -681,7 +681,7 @@ namespace quameZa
                     lastState[batIndex].batteryPresent = 0;
                     currState[batIndex].batteryPresent = 0;
                     BatStatusImage = "picBoxBatteryNoExist.Image";
-                    BatXPercenatge = "";
+                    BatXPercentage = "";
                     BatCharDischargeStatus = "Not Present";
                     BatXRoundPercentage = 0;
 
@@ -696,7 +696,7 @@ namespace quameZa
 
                     batteryCharge[batIndex] = batteryInfo[batIndex].Charge;
                     // The label shows Charge, while the bar and its tooltip show Capacity.
-                    BatXPercenatge = "" + batteryInfo[batIndex].Charge + " %";
+                    BatXPercentage = "" + batteryInfo[batIndex].Charge + " %";
 
                     int batChargeStatus = getBatteryChargeState(batIndex);
                     lastState[batIndex].batteryChargeState = batChargeStatus;
@@ -713,13 +713,13 @@ namespace quameZa
 
                 // The power source is system-wide, so both charging icons are set whichever
                 // battery is refreshed. Only this battery's AC flag is stored.
-                if (HPBCUtil.GetSystgemPowerStatus() == 1)
+                if (HPBCUtil.GetSystemPowerStatus() == 1)
                 {
                     picBoxBat1Charging.Image = (System.Drawing.Image)res.GetObject("picBoxPlugged.Image");
                     picBoxBat2Charging.Image = (System.Drawing.Image)res.GetObject("picBoxPlugged.Image");
                     batteryACPower[batIndex] = true;
                 }
-                else if (HPBCUtil.GetSystgemPowerStatus() == 0)
+                else if (HPBCUtil.GetSystemPowerStatus() == 0)
                 {
                     picBoxBat1Charging.Image = (System.Drawing.Image)res.GetObject("picBoxNoPlugged.Image");
                     picBoxBat2Charging.Image = (System.Drawing.Image)res.GetObject("picBoxNoPlugged.Image");
@@ -731,7 +731,7 @@ namespace quameZa
                 if (0 == batIndex)
                 {
                     picBoxBat1.Image = (System.Drawing.Image)res.GetObject(BatStatusImage);
-                    lblBat1PerCharge.Text = BatXPercenatge;
+                    lblBat1PerCharge.Text = BatXPercentage;
                     lblBat1CharDischar.Text = BatCharDischargeStatus;
                     toolTip1.SetToolTip(progBarBat1Strength, BatXRoundPercentage.ToString() + " %");
                     progBarBat1Strength.ProgressBarColor = fColor;
@@ -740,7 +740,7 @@ namespace quameZa
                 if (1 == batIndex)
                 {
                     picBoxBat2.Image = (System.Drawing.Image)res.GetObject(BatStatusImage);
-                    lblBat2PerCharge.Text = BatXPercenatge;
+                    lblBat2PerCharge.Text = BatXPercentage;
                     lblBat2CharDischar.Text = BatCharDischargeStatus;
                     toolTip1.SetToolTip(progBarBat2Strength, BatXRoundPercentage.ToString() + " %");
                     progBarBat2Strength.ProgressBarColor = fColor;

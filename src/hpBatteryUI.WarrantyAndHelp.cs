@@ -717,7 +717,7 @@ namespace quameZa
             if (batteryStatus[batIndex] == 0)
                 return 4;
 
-            if (HPBCUtil.GetSystgemPowerStatus() == 0)
+            if (HPBCUtil.GetSystemPowerStatus() == 0)
                 return 3;
 
             // Use Case 2,3

@@ -75,7 +75,7 @@ namespace quameZa
             string path = baseDir + @"\Contoso\Contoso Active Support\Logs";
             string fileName = @"\battery.csv";
             string fullPath = path + fileName;
-            bool userFailusre = false;
+            bool userFailure = false;
             BatteryInfo thisBatInfo = batteryInfo[batIndex];
             StreamWriter writer = null;
 
@@ -93,7 +93,7 @@ namespace quameZa
                         return false;
                     }
                     else
-                        userFailusre = true;
+                        userFailure = true;
                 }
 
                 // CreateDirectory also creates any missing parent folders.
@@ -125,7 +125,7 @@ namespace quameZa
                 writer.Write("," + csvField(this.textFlowTag.Text.ToString()));
                 writer.Write("," + csvField(this.textCase.Text.ToString()));
 
-                if (!userFailusre)
+                if (!userFailure)
                 {
                     if (this.batteryStatus[batIndex] == Constants.BATTERY_INSTALLED)
                     {
@@ -185,7 +185,7 @@ namespace quameZa
                     writer.Write("," + thisBatInfo.CellVoltage2.ToString());
                     writer.Write("," + thisBatInfo.CellVoltage3.ToString());
                     writer.Write("," + thisBatInfo.CellVoltage4.ToString());
-                    if (!userFailusre)
+                    if (!userFailure)
                     {
                         // TestResult is used directly as an index into ErrorMessage, so every code
                         // the device returns needs an entry there.
@@ -360,11 +360,11 @@ namespace quameZa
 
                 // Only 1 (plugged) and 0 (unplugged) change the icon. Any other value leaves the
                 // previous image.
-                if (HPBCUtil.GetSystgemPowerStatus() == 1)
+                if (HPBCUtil.GetSystemPowerStatus() == 1)
                 {
                     this.picBoxBat1Charging.Image = ((System.Drawing.Image)(this.res.GetObject("picBoxPlugged.Image")));
                 }
-                else if (HPBCUtil.GetSystgemPowerStatus() == 0)
+                else if (HPBCUtil.GetSystemPowerStatus() == 0)
                 {
                     this.picBoxBat1Charging.Image = ((System.Drawing.Image)(this.res.GetObject("picBoxNoPlugged.Image")));
                 }
@@ -400,7 +400,7 @@ namespace quameZa
                     this.txtFailReason.Enabled = false;
                     this.comboBoxTestResult.Enabled = false;
                 }
-                if (HPBCUtil.GetSystgemPowerStatus() == 1)
+                if (HPBCUtil.GetSystemPowerStatus() == 1)
                 {
                     if (this.ActiveBatteryIndex != -1)
                     {

@@ -55,7 +55,7 @@ namespace quameZa.Tests
             Notebook.Write(readings);
             Assert.AreEqual(50, BatteryInfo.GetSystemBatteryTotalCharge());
             Assert.AreEqual(138, BatteryInfo.GetSystemBatteryTotalRemainingTime());
-            Assert.AreEqual(0, HPBCUtil.GetSystgemPowerStatus());
+            Assert.AreEqual(0, HPBCUtil.GetSystemPowerStatus());
 
             readings = Notebook.OneBattery();
             foreach (string name in new List<string>(readings.Keys))

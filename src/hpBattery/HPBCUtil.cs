@@ -89,7 +89,7 @@ namespace hpBattery
             return first != null && Path.GetFileName(first) == program;
         }
 
-        public static int GetSystgemPowerStatus()
+        public static int GetSystemPowerStatus()
         {
             return BatteryInfo.GetSystemPowerState();
         }
