@@ -65,14 +65,14 @@ namespace quameZa
             XmlDocument hpBatXMLDocument;
             string fileName = "\\battery.xml";
             string winLogPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ProgramFiles);
-            string hpbatLogPath = winLogPath + "\\MellaDor\\HP Active Support\\Logs";
-            string hpBatLogPath = hpbatLogPath + fileName;
+            string hpBatLogFolder = winLogPath + "\\MellaDor\\HP Active Support\\Logs";
+            string hpBatLogPath = hpBatLogFolder + fileName;
 
             try
             {
-                if (!Directory.Exists(hpbatLogPath))
+                if (!Directory.Exists(hpBatLogFolder))
                 {
-                    System.IO.Directory.CreateDirectory(hpbatLogPath);
+                    System.IO.Directory.CreateDirectory(hpBatLogFolder);
                 }
 
                 if (File.Exists(hpBatLogPath))

@@ -382,22 +382,22 @@ namespace quameZa
 
         private void loadHelpItems()
         {
-            MenuItem hpDriversEnhancementsWebsite = new MenuItem("Battery Guide");
-            hpDriversEnhancementsWebsite.Click += new System.EventHandler(this.helpMenuItem1_Click);
-            MenuItem hardwareTutorials = new MenuItem("Get Started with HP Battery Check");
-            hardwareTutorials.Click += new System.EventHandler(this.helpMenuItem2_Click);
-            MenuItem hardwareSupportReferences = new MenuItem("Go to HP Battery Help Center");
-            hardwareSupportReferences.Click += new System.EventHandler(this.helpMenuItem3_Click);
-            MenuItem hpEnhancementMediaKitGuide = new MenuItem("Using the HP Battery Check FAQ");
-            hpEnhancementMediaKitGuide.Click += new System.EventHandler(this.helpMenuItem4_Click);
+            MenuItem batteryGuideOption = new MenuItem("Battery Guide");
+            batteryGuideOption.Click += new System.EventHandler(this.helpMenuItem1_Click);
+            MenuItem getStartedOption = new MenuItem("Get Started with HP Battery Check");
+            getStartedOption.Click += new System.EventHandler(this.helpMenuItem2_Click);
+            MenuItem helpCenterOption = new MenuItem("Go to HP Battery Help Center");
+            helpCenterOption.Click += new System.EventHandler(this.helpMenuItem3_Click);
+            MenuItem faqOption = new MenuItem("Using the HP Battery Check FAQ");
+            faqOption.Click += new System.EventHandler(this.helpMenuItem4_Click);
             // A MenuItem captioned "-" is drawn as a separator line.
             MenuItem separatorHelp = new MenuItem("-");
             MenuItem aboutOption = new MenuItem("About HP Battery Check");
             aboutOption.Click += new System.EventHandler(this.helpMenuItem7_Click);
 
             // The order of these Add calls is the order of the items in the help menu.
-            this.contextMenuHelp.MenuItems.Add(hardwareSupportReferences);
-            this.contextMenuHelp.MenuItems.Add(hpEnhancementMediaKitGuide);
+            this.contextMenuHelp.MenuItems.Add(helpCenterOption);
+            this.contextMenuHelp.MenuItems.Add(faqOption);
             this.contextMenuHelp.MenuItems.Add(separatorHelp);
             this.contextMenuHelp.MenuItems.Add(aboutOption);
         }

@@ -251,7 +251,7 @@ namespace quameZa
 
         private void showTestResult(int batIndex)
         {
-            int batteryHealth = 0;
+            int storageCapacity = 0;
 
             try
             {
@@ -346,14 +346,14 @@ namespace quameZa
 
                     // Capacity can exceed 100, so it is capped to keep the bar and label at 100%
                     // or below.
-                    batteryHealth = this.batteryInfo[batIndex].Capacity;
+                    storageCapacity = this.batteryInfo[batIndex].Capacity;
 
-                    if (batteryHealth > 100)
+                    if (storageCapacity > 100)
                     {
-                        batteryHealth = 100;
+                        storageCapacity = 100;
                     }
-                    this.progBarBat1Strength.Value = Convert.ToInt32(batteryHealth);
-                    this.lblCapacity.Text = "Storage Capacity :" + batteryHealth + " %";
+                    this.progBarBat1Strength.Value = Convert.ToInt32(storageCapacity);
+                    this.lblCapacity.Text = "Storage Capacity :" + storageCapacity + " %";
                     this.labelDetailMessage.Text = "Battery Serial Number : " + this.batteryInfo[batIndex].SerialNumber;
 
                 }
