@@ -30,7 +30,7 @@ namespace quameZa
             {
                 // No message loop runs in this mode, so the form is never shown and all work has
                 // to happen in its constructor.
-                hpBatteryUI batTest = new hpBatteryUI(argType);
+                new hpBatteryUI(argType);
             }
             else if (argType.Equals("/ASP"))
             {
@@ -154,7 +154,7 @@ namespace quameZa
                         // computedID". With a null satID it is dropped.
                         if (bInfo.satID != null)
                         {
-                            hexpSatID = SecurityElement.Escape(bInfo.satID.ToString()) + " " + hexpSatID;
+                            hexpSatID = SecurityElement.Escape(bInfo.satID) + " " + hexpSatID;
                             batteryTag += "<satID>" + hexpSatID + "</satID>";
                         }
                         if (bInfo.warrantyStartDate != null)
@@ -163,7 +163,7 @@ namespace quameZa
                         }
                         if (bInfo.warrantyID != null)
                         {
-                            batteryTag += "<warrantyID>" + bInfo.warrantyID.ToString() + "</warrantyID>";
+                            batteryTag += "<warrantyID>" + bInfo.warrantyID + "</warrantyID>";
                         }
                         batteryTag += "<warrantyDays>" + bInfo.warrantyDays.ToString() + "</warrantyDays>";
                         batteryTag += "</Battery>";
@@ -183,7 +183,7 @@ namespace quameZa
             {
                 // Failures here are silent unless DEBUG is set.
                 if (HPBCUtil.DEBUG)
-                    MessageBox.Show("WriteBatteryDataToXMLFile: " + ex1.Message.ToString());
+                    MessageBox.Show("WriteBatteryDataToXMLFile: " + ex1.Message);
             }
         }
         public void GetBatteryDetailWMI()

@@ -407,8 +407,7 @@ namespace quameZa
 
 		private void batteryHelp(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
 		{
-            string sampleResourceString = @"\HPBCheck-FAQ.mht";
-            Process.Start(Application.StartupPath + sampleResourceString);	
+            Process.Start(Application.StartupPath + @"\HPBCheck-FAQ.mht");
 			
 		}
 
@@ -567,14 +566,12 @@ namespace quameZa
 
         private void picBox1HelpBtn_Click(object sender, EventArgs e)
         {
-            string sampleResourceString = @"\HPBCheck-FAQ.mht";
-            Process.Start(Application.StartupPath + sampleResourceString); 
+            Process.Start(Application.StartupPath + @"\HPBCheck-FAQ.mht");
         }
 
         private void picBox2HelpBtn_Click(object sender, EventArgs e)
         {
-            string sampleResourceString = @"\HPBCheck-FAQ.mht";
-            Process.Start(Application.StartupPath + sampleResourceString); 
+            Process.Start(Application.StartupPath + @"\HPBCheck-FAQ.mht");
         }
 
         private void hpBatteryUI_Load(object sender, EventArgs e)
@@ -603,21 +600,18 @@ namespace quameZa
 
         private void helpMenuItem3_Click(object sender, System.EventArgs e)
         {
-            String sampleResourceString = "http://www.batterycheck.example/go/techcenter/battery";
-            Process.Start(sampleResourceString);
+            Process.Start("http://www.batterycheck.example/go/techcenter/battery");
         }
 
         private void helpMenuItem4_Click(object sender, System.EventArgs e)
         {
 
-            string sampleResourceString = @"\HPBCheck-FAQ.mht";
-            Process.Start(Application.StartupPath + sampleResourceString);
+            Process.Start(Application.StartupPath + @"\HPBCheck-FAQ.mht");
         }
 
         private void helpMenuItem5_Click(object sender, System.EventArgs e)
         {
-            string sampleResourceString = @"\HPBCheck-FAQ.mht";
-            Process.Start(Application.StartupPath + sampleResourceString); 
+            Process.Start(Application.StartupPath + @"\HPBCheck-FAQ.mht");
         }
 
         private void helpMenuItem7_Click(object sender, System.EventArgs e)

@@ -107,23 +107,23 @@ namespace quameZa
                     // This replaces every attribute with Archive alone, which clears ReadOnly or
                     // Hidden before the append.
                     File.SetAttributes(fullPath, FileAttributes.Archive);
-                    writer = File.AppendText(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Contoso\Contoso Active Support\Logs\" + fileName);
+                    writer = File.AppendText(fullPath);
 
                 }
                 else
                 {
                     // The header is written only when the file is new, so it is always the file's
                     // first line.
-                    writer = File.AppendText(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Contoso\Contoso Active Support\Logs\" + fileName);
+                    writer = File.AppendText(fullPath);
 
                     writer.WriteLine("Platform,Model,Unit serial #,Flowtag #,Case #,Stand alone(Test Result),Good for Spare,Technician Analysis,Notes,Spares #,ID,Battery Source,BatterySerialNumber,DesignCapacity,FullChargeCapacity,RemainingCapacity,MaxError,CycleCount,Temperature,TerminalVoltage,Current,DesignVoltage,ManufactureName,Status,CellVoltage1,CellVoltage2,CellVoltage3,CellVoltage4,TestResult(Failure Reason),TestRunDate");
                 }
 
-                writer.Write(csvField(this.comboBoxPlatform.Text.ToString()));
-                writer.Write("," + csvField(this.textModel.Text.ToString()));
-                writer.Write("," + csvField(this.textSystemSerial.Text.ToString()));
-                writer.Write("," + csvField(this.textFlowTag.Text.ToString()));
-                writer.Write("," + csvField(this.textCase.Text.ToString()));
+                writer.Write(csvField(this.comboBoxPlatform.Text));
+                writer.Write("," + csvField(this.textModel.Text));
+                writer.Write("," + csvField(this.textSystemSerial.Text));
+                writer.Write("," + csvField(this.textFlowTag.Text));
+                writer.Write("," + csvField(this.textCase.Text));
 
                 if (!userFailure)
                 {
@@ -157,10 +157,10 @@ namespace quameZa
                 }
 
                 writer.Write("," + this.goodForSpare().ToString());
-                writer.Write("," + csvField(this.comboBoxTechnicianFailure.Text.ToString()));
-                writer.Write("," + csvField(this.textTechNotes.Text.ToString()));
-                writer.Write("," + csvField(this.textSpares.Text.ToString()));
-                writer.Write("," + csvField(this.textID.Text.ToString()));
+                writer.Write("," + csvField(this.comboBoxTechnicianFailure.Text));
+                writer.Write("," + csvField(this.textTechNotes.Text));
+                writer.Write("," + csvField(this.textSpares.Text));
+                writer.Write("," + csvField(this.textID.Text));
                 if (this.batteryStatus[batIndex] == Constants.BATTERY_NOT_FOUND)
                 {
                     // A missing battery leaves every battery column empty and ends the row here.
@@ -213,7 +213,7 @@ namespace quameZa
                     writer.Close();
                 if (HPBCUtil.DEBUG)
                 {
-                    MessageBox.Show("WriteBatteryDataToXMLFile: " + exception.Message.ToString());
+                    MessageBox.Show("WriteBatteryDataToXMLFile: " + exception.Message);
                 }
                 else
                 {
@@ -352,7 +352,7 @@ namespace quameZa
                     {
                         storageCapacity = 100;
                     }
-                    this.progBarBat1Strength.Value = Convert.ToInt32(storageCapacity);
+                    this.progBarBat1Strength.Value = storageCapacity;
                     this.lblCapacity.Text = "Storage Capacity :" + storageCapacity + " %";
                     this.labelDetailMessage.Text = "Battery Serial Number : " + this.batteryInfo[batIndex].SerialNumber;
 
