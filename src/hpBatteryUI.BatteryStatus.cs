@@ -52,7 +52,7 @@ namespace quameZa
             int enabled = 0;
             for (int batIndex = 0; batIndex < HPBCUtil.batteriesSupported; batIndex++)
             {
-                if (batteryStatus[batIndex] == 1)
+                if (batteryStatus[batIndex] == Constants.BATTERY_INSTALLED)
                 {
                     enabled++;
                 }
@@ -117,7 +117,7 @@ namespace quameZa
                 for (batIndex = 0; batIndex < HPBCUtil.batteriesSupported; batIndex++)
                 {
                     // Any nonzero status is logged here, while BatteryCount counts only status 1.
-                    if (batteryStatus[batIndex] != 0)
+                    if (batteryStatus[batIndex] != Constants.BATTERY_NOT_FOUND)
                     {
                         bInfo = batteryInfo[batIndex];
                         inWarranty(bInfo);
@@ -217,7 +217,7 @@ namespace quameZa
                 textBox3.Text = "Battery Supported = " + HPBCUtil.batteriesSupported + "\r\n";
 
                 // The supported count is checked first, so a slot beyond it is never read.
-                if (HPBCUtil.batteriesSupported > 0 && batteryStatus[0] == 1)
+                if (HPBCUtil.batteriesSupported > 0 && batteryStatus[0] == Constants.BATTERY_INSTALLED)
                 {
                     BatteryInfo bInfo = batteryInfo[0];
 
@@ -242,7 +242,7 @@ namespace quameZa
                     textBox1.Text += bInfo.CellVoltage4 + "\r\n";
                     textBox1.Text += bInfo.TestResult + "\r\n";
                 }
-                if (HPBCUtil.batteriesSupported > 1 && batteryStatus[1] == 1)
+                if (HPBCUtil.batteriesSupported > 1 && batteryStatus[1] == Constants.BATTERY_INSTALLED)
                 {
                     BatteryInfo bInfo = batteryInfo[1];
 
@@ -384,7 +384,7 @@ namespace quameZa
             // awaited, before the wait begins.
             for (int i = 0; i < batteryInfo.Length; i++)
             {
-                if (batteryInfo[i].TestResult != 0)
+                if (batteryInfo[i].TestResult != Constants.EC_TEST_PASS)
                 {
                     systemResetBit[i] = 1;
                 }
@@ -448,7 +448,7 @@ namespace quameZa
                     initializeBatteryStatus(0);
                 }
             }
-            else if (batteryStatus[batIndex] != 0)
+            else if (batteryStatus[batIndex] != Constants.BATTERY_NOT_FOUND)
             {
                 updateBatterySection(batIndex);
             }
@@ -478,7 +478,7 @@ namespace quameZa
 
             try
             {
-                if (batteryStatus[batIndex] == 0)
+                if (batteryStatus[batIndex] == Constants.BATTERY_NOT_FOUND)
                 {
                     //battery is not enabled
                     resultIndex = 4;
@@ -505,7 +505,7 @@ namespace quameZa
                         if (BatteryCount() == 1)	// Only one battery enabled.
                         {
                             // On AC
-                            if (batteryInfo[batIndex].TestResult == 0 ||
+                            if (batteryInfo[batIndex].TestResult == Constants.EC_TEST_PASS ||
                                 batteryInfo[batIndex].TestResult == 7)
                             {
                                 resultIndex = 1;
@@ -522,7 +522,7 @@ namespace quameZa
                                 blnBat = false;
 
                             }
-                            else if (batteryInfo[batIndex].TestResult == 3)
+                            else if (batteryInfo[batIndex].TestResult == Constants.BATTERY_CALIBRATION_NEEDED)
                             {
                                 resultIndex = 2;
                                 if (sysResetThread[batIndex] != null && sysResetThread[batIndex].IsAlive)
@@ -675,7 +675,7 @@ namespace quameZa
 
             try
             {
-                if (batteryStatus[batIndex] == 0)
+                if (batteryStatus[batIndex] == Constants.BATTERY_NOT_FOUND)
                 {
                     // is battery not present ?
                     lastState[batIndex].batteryPresent = 0;
@@ -686,7 +686,7 @@ namespace quameZa
                     BatXRoundPercentage = 0;
 
                 }
-                else if (batteryStatus[batIndex] == 1) //Get Health only when battery is installed
+                else if (batteryStatus[batIndex] == Constants.BATTERY_INSTALLED) //Get Health only when battery is installed
                 {
                     // Snapshots are set here so the next updateBatteryStatus call does not count
                     // these values as changes.

@@ -708,7 +708,7 @@ namespace quameZa
             int batteryHealth = 0;  // BatteryHealth contains the item to write to the gui.
 
             // Use Case 1
-            if (batteryStatus[batIndex] == 0)
+            if (batteryStatus[batIndex] == Constants.BATTERY_NOT_FOUND)
                 return 4;
 
             if (HPBCUtil.GetSystemPowerStatus() == 0)
@@ -720,7 +720,7 @@ namespace quameZa
 
             // Test results being greater than zero would indicate the battery is bad
             // Mostly works for cells shorted, dead cell, pack flagged as vendor discharge
-            if (batteryInfo[batIndex].TestResult > 0)
+            if (batteryInfo[batIndex].TestResult > Constants.EC_TEST_PASS)
                 return -1;
 
             return batteryHealth;
