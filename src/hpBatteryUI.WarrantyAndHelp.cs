@@ -634,7 +634,6 @@ namespace quameZa
         /* set and update gui elements based on new data  */
         /**************************************************/
 
-        //  Logic Added for RFE10491
         private int getBatteryChargeState(int batIndex)
         {
             // Returns an index into HPBCUtil.batteryChargeStatus: 0 idle, 1 charging (positive
@@ -692,7 +691,6 @@ namespace quameZa
                 return 1;
         }
 
-        //  Logic Added for RFE10588
         private Color getProgressBarColor(int batIndex)
         {
             if (batteryInfo[batIndex].Capacity > 74)            // 75-100 * Good Color
@@ -707,14 +705,12 @@ namespace quameZa
         {
             int batteryHealth = 0;  // BatteryHealth contains the item to write to the gui.
 
-            // Use Case 1
             if (batteryStatus[batIndex] == Constants.BATTERY_NOT_FOUND)
                 return 4;
 
             if (HPBCUtil.GetSystemPowerStatus() == 0)
                 return 3;
 
-            // Use Case 2,3
             if (BatteryCount() > 1)
                 return 3;
 
@@ -726,7 +722,6 @@ namespace quameZa
             return batteryHealth;
         }
 
-        //  Logic Added for RFE10588
         private void updateBatterySection(int batIndex)
         {
             if (batIndex == 0)
@@ -741,13 +736,11 @@ namespace quameZa
             }
         }
 
-        //  Logic Added for RFE10491
         private void updateBatteryHealthSection(int batIndex)
         {
 
         }
 
-        //  Logic Added for RFE10588
         private void updateBatteryCapacitySection(int batIndex, Color progBarColor, int capacity)
         {
             if (batIndex == 0)
@@ -846,7 +839,7 @@ namespace quameZa
                     +"\r \nWARRANTY ID =" + getWarrantyID(batIndex)
                     +"\r \nSAT ID = " + batteryInfo[batIndex].satID;
                        break;
-                 // Battery Storage Level Messaging and Logic Added for RFE10588
+                 // Battery Storage Level Messaging
                  case 12: 
                     detail = "The storage capacity gauge indicates the amount of "
                     + "the energy the battery will hold during a charge."
